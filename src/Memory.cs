@@ -244,7 +244,7 @@ public class Memory : MonoBehaviour
     /// </summary>
     public float zeitMessen;
     /// <summary>
-    /// Start time of the run, taken from zeitMessen in spielStarten.
+    /// Start time of the run, taken from Time.time in spielStarten.
     /// </summary>
     public float zeitDieseRunde;
     /// <summary>
@@ -1508,9 +1508,7 @@ public class Memory : MonoBehaviour
         Verurteilt = 0;
         Begnadigt = 0;
 
-        // zeitMessen is only updated while zeitStartErlaubt is true, so this may be an old sample
-        // from a previous run rather than the current time.
-        zeitDieseRunde = zeitMessen;
+        zeitDieseRunde = Time.time;
         zeitStartErlaubt = true;
         guiltyJudgment.SetActive(true);
         notGuiltyJudgment.SetActive(true);
@@ -2022,7 +2020,7 @@ public class Memory : MonoBehaviour
             indizBContract = false;
         }
 
-        else if (indizViper.activeSelf == true && indizACar == false && indizBTrash == false)
+        else if (indizViper.activeSelf == true && indizACar == false && indizBContract == false)
         {
             indizViper.transform.localScale = new Vector2(2, 2);
             indizViper.transform.position = new Vector2(700, 700);
