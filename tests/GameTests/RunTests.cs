@@ -74,14 +74,20 @@ public class RunTests
             if (fall == 6)
             {
                 // The complaint counts on its second enlargement.
+                Assert.Equal(12, m.punkte);
                 player.Click("indizMaximieren");
                 player.Click("indizMaximieren");
+            }
+            if (fall == 10)
+            {
+                Assert.False(m.notGuiltyJudgment.activeSelf);
             }
             Assert.False(m.theGoldenJudge.activeSelf);
             player.Judge(Play.Right[fall - 1]);
             Assert.Equal(fall, m.richtigGeloest);
+            Assert.Equal(new[] { 2, 6, 9, 11, 12, 15, 17, 22, 27, 35, 39, 42 }[fall - 1], m.punkte);
         }
-        Assert.Equal(42, m.punkte);
+        Assert.Equal("You have reached 42 out of 42 possible Points!", m.punkteTafel.text);
         Assert.True(m.theGoldenJudge.activeSelf && m.timeTraveler.activeSelf && m.theComplitionist.activeSelf);
         Assert.False(m.theGoldenJudgePlatzhalter.activeSelf || m.theComplitionistPlatzhalter.activeSelf);
     }
