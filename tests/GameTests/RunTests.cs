@@ -61,15 +61,16 @@ public class RunTests
             "", "", "", "", "", "indizCatfoodMax indizPsychMax", "huhnNrSchildKlick blitzerNrSchildKlickt bestechungAblehnen",
             "indizSprayMax indizPrintstMax", "geburtsjahrGeklickt",
         };
+        var enlarged = new[] { m.indizBlurredImage, null, null, null, m.indizQuittung, m.indizComplaint, null, m.indizDog, null, null, null, null };
         for (int fall = 1; fall <= 12; fall++)
         {
             foreach (var click in clicks[fall - 1].Split(' ').Where(c => c != ""))
             {
                 player.Click(click);
             }
-            if (fall == 1 || fall == 5 || fall == 6 || fall == 8)
+            if (enlarged[fall - 1] != null)
             {
-                player.Enlarge(new[] { m.indizBlurredImage, null, null, null, m.indizQuittung, m.indizComplaint, null, m.indizDog }[fall - 1]);
+                player.Enlarge(enlarged[fall - 1]);
             }
             if (fall == 6)
             {
