@@ -20,7 +20,9 @@ public class Player : SynchronizationContext
     public bool ended;
 
     readonly ConcurrentQueue<(SendOrPostCallback callback, object state)> posted = new();
-    object[] components => new object[] { memory, volume };
+    readonly object[] components;
+
+    Player() => components = new object[] { memory, volume };
 
     /// <summary>
     /// Builds the scene on this thread and calls each component's Start.
