@@ -905,6 +905,7 @@ public class Memory : MonoBehaviour
         bestechungAngenommen = true;
         punkteVierVerlieren();
         dirtyDeal.SetActive(true);
+        dirtyDealPlatzhalzer.SetActive(false);
         erfolgSound.Play();
         guiltyJudgment.SetActive(false);
         dirtyDealPopup.SetActive(true);
@@ -1165,6 +1166,7 @@ public class Memory : MonoBehaviour
             {
                 omiErfolg.SetActive(true);
                 goodCookie.SetActive(true);
+                goodCookiePlatzhalter.SetActive(false);
                 erfolgSound.Play();
                 omiErfolgBool = true;
             }
@@ -1311,11 +1313,13 @@ public class Memory : MonoBehaviour
     {
         notizenSound.Play();
         accusation.gameObject.transform.position = new Vector2(-550, -1050);
+        accusationOffen = false;
     }
     public void minimizeCircumstantial()
     {
         notizenSound.Play();
         circumstancial.gameObject.transform.position = new Vector2(550, -1050);
+        circumstancialOffen = false;
     }
 
     public void startupScreenMinimize()
@@ -1715,7 +1719,7 @@ public class Memory : MonoBehaviour
 
     /// <summary>
     /// Hides every evidence object and resets the per-defendant point guards and the complaint
-    /// counter. The zoom flags (indizMaximiert and the A/B pair flags) are not reset.
+    /// counter, and clears indizMaximiert. The A/B pair flags are not reset.
     /// </summary>
     public void indiziendeaktivieren()
     {
@@ -1753,6 +1757,7 @@ public class Memory : MonoBehaviour
         punktCGeholt = false;
 
         omiCounter = 0;
+        indizMaximiert = false;
     }
 
     /// <summary>

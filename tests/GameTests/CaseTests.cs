@@ -42,6 +42,15 @@ public class CaseTests
         Assert.Equal(new Vector2(1600, 550), m.circumstancial.transform.position);
         player.Click("minimizeCircumstantial");
         Assert.Equal(new Vector2(550, -1050), m.circumstancial.transform.position);
+        player.Click("circumstancialOeffnen");
+        Assert.Equal(new Vector2(1600, 550), m.circumstancial.transform.position);
+
+        // A verdict closes both windows; one click opens each again.
+        player.Click("accusationOeffnen");
+        player.Judge("Begnadigen");
+        Assert.Equal(new Vector2(550, -1050), m.circumstancial.transform.position);
+        player.Click("accusationOeffnen");
+        Assert.Equal(new Vector2(350, 550), m.accusation.transform.position);
     }
 
     [Fact]

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using System.Threading;
-using UnityEngine;
 using Xunit;
 
 // One player at a time: the engine's clock and Application.Quit belong to the scene last loaded.
@@ -56,19 +55,6 @@ static class Play
         while (player.memory.aktuellerIndex < fall)
         {
             player.Judge(Right[player.memory.aktuellerIndex - 1]);
-        }
-    }
-
-    /// <summary>
-    /// Clicks indizMaximieren until the item is enlarged: a first click may shrink what an earlier case
-    /// left enlarged.
-    /// </summary>
-    public static void Enlarge(this Player player, GameObject item)
-    {
-        player.Click("indizMaximieren");
-        if (item.transform.localScale.x != 2)
-        {
-            player.Click("indizMaximieren");
         }
     }
 }

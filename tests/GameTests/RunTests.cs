@@ -31,6 +31,7 @@ public class RunTests
         Assert.True(m.youreFired.activeSelf && m.dirtyDeal.activeSelf && m.goodCookie.activeSelf && m.roadKill.activeSelf);
         Assert.True(m.speedRun.activeSelf);
         Assert.False(m.speedRunPlatzhalter.activeSelf || m.youreFiredPlatzhalter.activeSelf || m.roadKillPlatzhalter.activeSelf);
+        Assert.False(m.dirtyDealPlatzhalzer.activeSelf || m.goodCookiePlatzhalter.activeSelf);
         Assert.False(m.theGoldenJudge.activeSelf || m.madMan.activeSelf || m.theInnocent.activeSelf);
         // Two unlocked at the end: one popup at a time.
         Assert.True(m.speedrunPopup.activeSelf);
@@ -70,7 +71,9 @@ public class RunTests
             }
             if (enlarged[fall - 1] != null)
             {
-                player.Enlarge(enlarged[fall - 1]);
+                // One click enlarges it, whatever the case before left enlarged.
+                player.Click("indizMaximieren");
+                Assert.Equal(new Vector2(2, 2), enlarged[fall - 1].transform.localScale);
             }
             if (fall == 6)
             {
