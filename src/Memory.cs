@@ -909,10 +909,9 @@ public class Memory : MonoBehaviour
         erfolgSound.Play();
         guiltyJudgment.SetActive(false);
         dirtyDealPopup.SetActive(true);
+        dirtydealBool = true;
         await Task.Delay(1000);
         dirtyDealPopup.SetActive(false);
-        // achievmentPopup inside this call sees dirtydealBool still false, so the Dirty Deal popup
-        // is shown a second time.
         bestechungsPromptMinimieren();
     }
     /// <summary>
@@ -950,6 +949,11 @@ public class Memory : MonoBehaviour
     // Verurteilung Skript
     public async void Verurteilen()
     {
+        // A second verdict while the banner of the first is up would count the case again.
+        if (guilty.activeSelf || notGuilty.activeSelf)
+        {
+            return;
+        }
         hammerSound.Play();
         guiltySound.Play();
         if (aktuellerIndex == 1)
@@ -1075,6 +1079,11 @@ public class Memory : MonoBehaviour
     // Begnadigungs Skript
     public async void Begnadigen()
     {
+        // A second verdict while the banner of the first is up would count the case again.
+        if (guilty.activeSelf || notGuilty.activeSelf)
+        {
+            return;
+        }
         notGuiltySound.Play();
         if (aktuellerIndex == 1)
         {
@@ -1968,8 +1977,8 @@ public class Memory : MonoBehaviour
 
         else if (indizMaximiert == true && indizFamilienFoto.activeSelf == true)
         {
-            indizDog.transform.localScale = new Vector2(1, 1);
-            indizDog.transform.position = new Vector2(1600, 550);
+            indizFamilienFoto.transform.localScale = new Vector2(1, 1);
+            indizFamilienFoto.transform.position = new Vector2(1600, 700);
 
             indizMaximiert = false;
             punktAHolen();

@@ -117,6 +117,8 @@ public class CaseTests
         player.Click("urteilFaellen");
         Assert.Equal(new Vector2(1600, 150), m.urteilsPrompt.transform.position);
         player.Click("Begnadigen");
+        // A second click during the banner counts nothing and skips no case.
+        player.Click("Begnadigen");
         Assert.True(m.notGuilty.activeSelf);
         Assert.Equal((1, 0, 1), (m.richtigGeloest, m.falschGeloest, m.punkte));
         Assert.Equal("Uwe Müller", m.aName.text);
