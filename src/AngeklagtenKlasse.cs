@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Plain data record for one defendant; it is not a MonoBehaviour, so it is created with new and

@@ -132,15 +132,4 @@ namespace UnityEngine
 
         public static void Quit() => ending?.Invoke();
     }
-
-    public static class Debug
-    {
-    }
-}
-
-namespace UnityEngine.SceneManagement
-{
-    public static class SceneManager
-    {
-    }
 }
