@@ -1289,7 +1289,7 @@ public class Memory : MonoBehaviour
         notizenSound.Play();
         // Always snaps the window to its open position. If the window was already open, it is then
         // moved away again by minimizeCircumstantial.
-        circumstancial.gameObject.transform.position = new Vector2(1600, 550);
+        circumstancial.transform.position = new Vector2(1600, 550);
         if (circumstancialOffen)
         {
             minimizeCircumstantial();
@@ -1303,7 +1303,7 @@ public class Memory : MonoBehaviour
     public void accusationOeffnen()
     {
         notizenSound.Play();
-        accusation.gameObject.transform.position = new Vector2(350, 550);
+        accusation.transform.position = new Vector2(350, 550);
         if (accusationOffen)
         {
             minimizeAccusation();
@@ -1317,13 +1317,13 @@ public class Memory : MonoBehaviour
     public void minimizeAccusation()
     {
         notizenSound.Play();
-        accusation.gameObject.transform.position = new Vector2(-550, -1050);
+        accusation.transform.position = new Vector2(-550, -1050);
         accusationOffen = false;
     }
     public void minimizeCircumstantial()
     {
         notizenSound.Play();
-        circumstancial.gameObject.transform.position = new Vector2(550, -1050);
+        circumstancial.transform.position = new Vector2(550, -1050);
         circumstancialOffen = false;
     }
 

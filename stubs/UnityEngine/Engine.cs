@@ -47,7 +47,6 @@ namespace UnityEngine
         public GameObject() => transform = new Transform(this);
 
         public Transform transform { get; }
-        public GameObject gameObject => this;
         public bool activeSelf => shown;
 
         public void SetActive(bool value) => Set(ref shown, value, value ? "shown" : "hidden");
